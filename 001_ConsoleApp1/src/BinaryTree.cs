@@ -9,6 +9,7 @@ namespace ConsoleApp1
         public int Adat { get; set; }
         public Csomopont Bal { get; set; }
         public Csomopont Jobb { get; set; }
+        public Csomopont Kovetkezo { get; set; }
         public Csomopont(int adat)
         {
             Adat = adat;
@@ -224,7 +225,7 @@ namespace ConsoleApp1
 
 
     // Program belépési pontja
-    class Program
+    class BinFaProgram
     {
         static void Main(string[] args)
         {

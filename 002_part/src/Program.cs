@@ -51,3 +51,18 @@ public class Verem<T>
         Console.WriteLine();
     }
 }
+
+internal class Program
+{
+    static void Main(string[] args)
+    {
+        Verem<int> verem = new Verem<int>();
+        verem.Push(10);
+        verem.Push(20);
+        verem.Push(30);
+        verem.Kiir();
+        // Removes 30, so the second listing prints 10 20.
+        verem.Pop();
+        verem.Kiir();
+    }
+}
