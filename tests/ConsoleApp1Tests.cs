@@ -51,19 +51,21 @@ namespace ConsoleApp1.Tests
         }
 
         [Fact]
-        public void TorlesOfNodeWithOneChildAndOfMissingValue()
+        public void TorlesOfNodesWithOneChildAndOfMissingValue()
         {
             BinFa fa = new BinFa();
-            foreach (int adat in new[] { 50, 30, 20, 70 })
+            foreach (int adat in new[] { 50, 30, 20, 70, 80 })
             {
                 fa.Beszuras(adat);
             }
 
             fa.Torles(30);
+            fa.Torles(70);
             fa.Torles(99);
 
             Assert.Equal(20, fa.Gyoker.Bal.Adat);
-            Assert.Equal(new[] { "Inorder bejárás:", "20", "50", "70" }, Konzol.Futtat(fa.InorderBejaras));
+            Assert.Equal(80, fa.Gyoker.Jobb.Adat);
+            Assert.Equal(new[] { "Inorder bejárás:", "20", "50", "80" }, Konzol.Futtat(fa.InorderBejaras));
         }
     }
 
